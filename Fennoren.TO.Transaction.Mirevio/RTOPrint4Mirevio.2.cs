@@ -7,6 +7,20 @@ namespace Fennoren.TO.Transaction
     {
         #region "Designer Code"
 
+        private DevExpress.XtraReports.UI.XRLabel _CellTOPrint3;
+        private DevExpress.XtraReports.UI.XRLabel _CellTOPrint2;
+        private DevExpress.XtraReports.UI.XRLabel _CellTOPrint1;
+        private DevExpress.XtraReports.UI.XRTableRow _XrTableRow25;
+        private DevExpress.XtraReports.UI.XRTableCell _lblEDutyPer;
+        private DevExpress.XtraReports.UI.XRTableCell _CellEDutyAmt;
+        private DevExpress.XtraReports.UI.XRTableRow _XrTableRow31;
+        private DevExpress.XtraReports.UI.XRTableCell _XrTableCell33;
+        private DevExpress.XtraReports.UI.XRTableCell _CellSubTotal2;
+        private DevExpress.XtraReports.UI.XRTable _XrTable10;
+        private DevExpress.XtraReports.UI.XRTableRow _XrTableRow32;
+        private DevExpress.XtraReports.UI.XRTableCell _CellMRPVal;
+        private DevExpress.XtraReports.UI.XRTableCell _CellAccessableValue;
+
         /// <summary>
         /// Every designer property below follows the same pattern: a plain field read, and a setter
         /// that locks the report instance. Keep new properties in this shape so all of them behave
