@@ -157,21 +157,6 @@ namespace Fennoren.TO.Transaction
                 ViewState["TransferOutSeries"] = Request.Form["TransferOutSeries"];
             }
 
-            ViewState["gDate"] = "2015-12-10 00:00:00.000";
-
-            ViewState["gNumber"] = 851;
-
-            ViewState["gScode"] = 1504;
-
-            ViewState["FromStore"] = 1;
-
-            ViewState["Type"] = "Transfer Out Copy";
-
-            ViewState["PlugFormatText"] = "FenleTia";
-
-            ViewState["TerminalNumber"] = 1;
-
-            ViewState["TransferOutSeries"] = "NDIDT";
             try
             {
                 Type printType;
