@@ -226,7 +226,7 @@ namespace Fennoren.TO.Transaction
                     objpoprint.TransactionSeries = Conversions.ToString(this.ViewState["TransferOutSeries"]);
                     objpoprint.ToStoreCode = Conversions.ToInteger(this.ViewState["gScode"]);
                     objpoprint.Type = Conversions.ToString(this.ViewState["Type"]);
-                    ErrChk = "1";
+                    ErrChk = "12";
                     ErrChk = "13";
                     GenericPrintObj = objpoprint.CreatePrint();
                     ErrChk = "14";
